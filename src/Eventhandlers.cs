@@ -1,0 +1,9 @@
+using System;
+
+namespace BioLayerAdapter
+{
+    /// <summary>
+    /// Callback Event Handler.
+    /// </summary>
+    public delegate void CallbackEventHandler(object sender, IntPtr ptrID, UIEventType EventType, CallbackEventArgs e);
+}
