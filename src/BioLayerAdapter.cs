@@ -445,18 +445,23 @@ namespace BioLayerAdapter
    this.m_pfuncStoreToKS = default(IntPtr);
    this.m_pfuncShowKSDesktopIcon = default(IntPtr);
    this.m_pfuncIsKSDesktopIconVisible = default(IntPtr);
+   // Hands out the next ID, the one the native layer gets back as ptrID, and registers this
+   // wrapper under it so Find can map it back.
+   this.m_iObjectID = BioLayer.m_iLastObjectID++;
+   BioLayer.m_ObjectMap[(IntPtr)this.m_iObjectID] = this;
   }
 
   /// <summary>
   /// Frees the two native libraries this object loaded. Each handle is set back to zero after it is
   /// freed, so a second call, or a call on an object that never loaded them, frees nothing. The
   /// lock keeps two threads disposing at once from both seeing a non-zero handle and freeing it
-  /// twice.
+  /// twice. It also removes this object's ID from the map, so Find no longer returns it.
   /// </summary>
   private void Dispose_()
   {
    lock (this)
    {
+    BioLayer.m_ObjectMap.Remove((IntPtr)this.m_iObjectID);
     if (this.m_hBioLayer != IntPtr.Zero)
     {
      // Frees the main library before the KeepSafe one. Any function pointer fetched from either

@@ -1,0 +1,14 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace BioLayerAdapter
+{
+    /// <summary>
+    /// The Windows call that frees a module loaded with LoadLibrary.
+    /// </summary>
+    internal static class Module1
+    {
+        [DllImport("kernel32")]
+        internal static extern bool FreeLibrary(IntPtr hModule);
+    }
+}
