@@ -466,12 +466,12 @@ namespace BioLayerAdapter
     {
      // Frees the main library before the KeepSafe one. Any function pointer fetched from either
      // one must not be called after this.
-     Module1.FreeLibrary(this.m_hBioLayer);
+     NativeMethods.FreeLibrary(this.m_hBioLayer);
      this.m_hBioLayer = default(IntPtr);
     }
     if (this.m_hKeepSafe != IntPtr.Zero)
     {
-     Module1.FreeLibrary(this.m_hKeepSafe);
+     NativeMethods.FreeLibrary(this.m_hKeepSafe);
      this.m_hKeepSafe = default(IntPtr);
     }
    }

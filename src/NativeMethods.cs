@@ -6,7 +6,7 @@ namespace BioLayerAdapter
     /// <summary>
     /// The Windows call that frees a module loaded with LoadLibrary.
     /// </summary>
-    internal static class Module1
+    internal static class NativeMethods
     {
         [DllImport("kernel32")]
         internal static extern bool FreeLibrary(IntPtr hModule);
