@@ -1,11 +1,10 @@
 using System;
-using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Collections.Generic;
 
 namespace BioLayerAdapter
 {
- public class ACTIONShortcut : object
+ public class ACTIONShortcut
  {
   private ACTIONType m_eActionType;
   private string m_strIconRef;
@@ -129,7 +128,7 @@ namespace BioLayerAdapter
   }
  }
 
- public class vCard : object
+ public class vCard
  {
   private string m_strNickname;
   private string m_strFullName;
@@ -295,27 +294,25 @@ namespace BioLayerAdapter
   /// <summary>
   /// Forwards the sender as given, while OnEventCallback always passes this.
   /// </summary>
-  protected void raise_EventCallback(object value0, IntPtr value1, UIEventType value2, CallbackEventArgs value3)
+  protected void raise_EventCallback(object sender, IntPtr ptrID, UIEventType EventType, CallbackEventArgs e)
   {
    // Copies the delegate before the null check, so a handler removed on another thread between the
    // check and the call cannot cause a null invocation.
-   CallbackEventHandler EventCallback = this.EventCallback;
-   if (EventCallback != null)
+   CallbackEventHandler eventCallback = this.EventCallback;
+   if (eventCallback != null)
    {
-    EventCallback(value0, value1, value2, value3);
-    return;
+    eventCallback(sender, ptrID, EventType, e);
    }
   }
   public event SyncCallbackEventHandler SyncCallback;
 
-  protected void raise_SyncCallback(object value0, SyncEventArgs value1)
+  protected void raise_SyncCallback(object sender, SyncEventArgs e)
   {
    // Same local copy as in raise_EventCallback, for the same race.
-   SyncCallbackEventHandler SyncCallback = this.SyncCallback;
-   if (SyncCallback != null)
+   SyncCallbackEventHandler syncCallback = this.SyncCallback;
+   if (syncCallback != null)
    {
-    SyncCallback(value0, value1);
-    return;
+    syncCallback(sender, e);
    }
   }
   /// <summary>
@@ -497,7 +494,6 @@ namespace BioLayerAdapter
    if (eventCallback != null)
    {
     eventCallback(this, ptrID, EventType, e);
-    return;
    }
   }
 
@@ -508,7 +504,6 @@ namespace BioLayerAdapter
    if (syncCallback != null)
    {
     syncCallback(this, e);
-    return;
    }
   }
 
@@ -521,7 +516,6 @@ namespace BioLayerAdapter
    if (blnDisposing)
    {
     Dispose_();
-    return;
    }
   }
 
