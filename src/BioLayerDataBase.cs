@@ -30,12 +30,11 @@ namespace BioLayerAdapter
 		{
 			// Fields start as empty strings rather than null, so callers reading a default-built
 			// shortcut get "" and never null.
-			string strNULL = "";
-			this.m_strUrl = strNULL;
-			this.m_strFullAddr = strNULL;
-			this.m_strIconRef = strNULL;
-			this.m_strTip = strNULL;
-			this.m_strGuid = strNULL;
+			this.m_strUrl = "";
+			this.m_strFullAddr = "";
+			this.m_strIconRef = "";
+			this.m_strTip = "";
+			this.m_strGuid = "";
 
 			this.m_intIsShowed = 0;
 			this.m_intIsPreloaded = 0;
@@ -216,10 +215,9 @@ namespace BioLayerAdapter
 		{
 			// The defaults match WEBShortcut: empty strings, zero flags, no category and a ratio
 			// of 1.
-			string strNULL = "";
-			this.m_strPath = strNULL;
-			this.m_strIconRef = strNULL;
-			this.m_strTip = strNULL;
+			this.m_strPath = "";
+			this.m_strIconRef = "";
+			this.m_strTip = "";
 
 			this.m_intIsShowed = 0;
 			this.m_intIsPreloaded = 0;

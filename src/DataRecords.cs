@@ -310,12 +310,11 @@ namespace BioLayerAdapter
         /// </summary>
         public Cert()
         {
-            // One shared empty string fills all three names, so a fresh Cert never returns null.
+            // All three names start as empty strings, so a fresh Cert never returns null.
             // The setters can still store null.
-            String strNull = "";
-            m_strCert1 = strNull;
-            m_strCert2 = strNull;
-            m_strCert3 = strNull;
+            m_strCert1 = "";
+            m_strCert2 = "";
+            m_strCert3 = "";
         }
 
         /// <summary>
@@ -376,16 +375,15 @@ namespace BioLayerAdapter
         {
             // The strings start empty rather than null, and every flag and counter starts at 0.
             // The parameterized constructor below does not apply these defaults to null arguments.
-            String strNull = "";
-            m_strAccount = strNull;
-            m_strPassword = strNull;
+            m_strAccount = "";
+            m_strPassword = "";
             m_intIsSecured = 0;
             m_intIsLogoned = 0;
             m_intIsActive = 0;
             m_intRefNum = 0;
             m_intHistory = 0;
             m_intExpiration = 0;
-            m_strSubscriptionInfo = strNull;
+            m_strSubscriptionInfo = "";
         }
         /// <summary>
         /// A plain copy of all nine values in argument order. The three Int64 arguments share one
@@ -511,11 +509,10 @@ namespace BioLayerAdapter
             m_uintDeviceCount = 0;
             // The description strings start as "" so that readers can skip null checks on a
             // default instance.
-            String strNull = "";
-            m_strDriverVersion = strNull;
-            m_strSerialNumber = strNull;
-            m_strManufacturerName = strNull;
-            m_strDeviceDescription = strNull;
+            m_strDriverVersion = "";
+            m_strSerialNumber = "";
+            m_strManufacturerName = "";
+            m_strDeviceDescription = "";
             m_intIsLedIndicatorPresent = 0;
             m_intIsFlashMemoryUnitPresent = 0;
         }
